@@ -1,0 +1,4 @@
+// Stand-in for SpreadsheetLight, which is not served.
+namespace SpreadsheetLight
+{
+}
